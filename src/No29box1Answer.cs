@@ -1,0 +1,111 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class No29box1Answer : MonoBehaviour
+{
+	public GameObject PanelRooms;
+
+	//4桁の回転式の南京錠の数字を定数化する
+	public const int NUMBER0 = 0;
+	public const int NUMBER1 = 1;
+	public const int NUMBER2 = 2;
+	public const int NUMBER3 = 3;
+	public const int NUMBER4 = 4;
+	public const int NUMBER5 = 5;
+	public const int NUMBER6 = 6;
+	public const int NUMBER7 = 7;
+	public const int NUMBER8 = 8;
+	public const int NUMBER9 = 9;
+
+	//南京錠の数字を変える
+	public GameObject[] boxButton = new GameObject[4];
+
+	//画像を変える
+	public Sprite[] boxPicture = new Sprite[10];
+
+    // ボタンの番号を保存する配列
+    int[] buttonNumber = new int[4];
+
+    //初めに呼ばれる
+    void Start()
+	{
+		//南京錠の初めの数
+		buttonNumber[0] = NUMBER0;
+		buttonNumber[1] = NUMBER0;
+		buttonNumber[2] = NUMBER0;
+		buttonNumber[3] = NUMBER0;
+	}
+
+	//毎フレームごとに呼ばれる
+	void Update()
+	{
+
+	}
+
+	//1つ目の数字を押した時に
+	public void PushBotton1()
+	{
+		AudioManager.Instance.PlaySE (3);
+		ChangeButtonNumber(0);
+	}
+
+	//2つ目の数字を押した時に
+	public void PushBotton2()
+	{
+		AudioManager.Instance.PlaySE (3);
+		ChangeButtonNumber(1);
+	}
+
+    //3つ目の数字を押した時に
+    public void PushBotton3()
+	{
+		
+		AudioManager.Instance.PlaySE (3);
+		ChangeButtonNumber(2);
+	}
+
+	//4つ目の数字を押した時に
+	public void PushBotton4()
+	{
+		
+		AudioManager.Instance.PlaySE (3);
+		ChangeButtonNumber(3);
+	}
+
+	//南京錠の数字を切り替える
+	private void ChangeButtonNumber(int buttonNo)
+	{
+		buttonNumber[buttonNo]++;
+
+		if (buttonNumber[buttonNo]>NUMBER9)
+		{
+			buttonNumber[buttonNo] = NUMBER0;
+		}
+
+		//押したボタンの数字が変わる
+		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
+	}
+
+	//回答する
+	public void AnswerButton()
+	{
+		//ボタン
+		if (buttonNumber[0] == NUMBER4 && buttonNumber[1] == NUMBER7 && buttonNumber[2] == NUMBER1 && buttonNumber[3] == NUMBER5 
+			&& FlagManager.Instance.flags[107])
+		{
+            AudioManager.Instance.PlaySE(4);
+            STAGE12();
+		}
+		else
+		{
+            AudioManager.Instance.PlaySE(5);
+		}
+	}
+
+	//2ステージに進む処理
+	void STAGE12()
+	{
+        //2ステージに進む処理を行う
+        PanelRooms.transform.localPosition = new Vector3(-16500, 0, 0);
+	}
+}
