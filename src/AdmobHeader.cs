@@ -1,0 +1,28 @@
+/*
+ * Loads and shows the header banner at the top of the screen at start. The banner is kept in
+ * the static bannerView, which Daiarogu and Moves hide, show and destroy.
+ */
+using GoogleMobileAds.Api;
+using UnityEngine;
+
+//ヘッダー広告の管理
+public class AdmobHeader : MonoBehaviour
+{
+    public string Android_Banner;
+
+    public static BannerView bannerView = null;
+
+    void Start()
+    {
+        RequestBanner();
+    }
+
+    void RequestBanner()
+    {
+        string adUnitId = Android_Banner;
+        bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
+
+        AdRequest request = new AdRequest.Builder().Build();
+        bannerView.LoadAd(request);
+    }
+}
