@@ -332,7 +332,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Live components of the type on active objects.</summary>
-		public static IEnumerable<Component> Live(Type type) =>
+		internal static IEnumerable<Component> Live(Type type) =>
 			objects.Where(o => o.activeSelf).SelectMany(o => o.components).Where(type.IsInstanceOfType).ToList();
 
 		/// <summary>Behaviours that run this frame; one destroyed or hidden on the way is passed over.</summary>

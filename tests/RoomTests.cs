@@ -195,8 +195,8 @@ public class RoomTests : Play
 			"banner hidden: FOOTER_BANNER_ID (320x50, Bottom)",
 			"banner hidden: DIALOG_BANNER_ID (300x250, Bottom)",
 		}, Said().Where(l => l.StartsWith("sound") || l.StartsWith("banner") || l.StartsWith("scene")));
-		Run("wait 0.1");
-		Assert.Contains("scene loaded: ending1", Said());
+		Run("wait 0.2");
+		Assert.Equal(new[] { "scene loaded: ending1", "playing: ending music" }, Said().Where(l => l.StartsWith("scene") || l.StartsWith("playing")));
 	}
 
 	[Fact]
