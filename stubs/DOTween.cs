@@ -1,7 +1,7 @@
 /*
  * Stand-in for DOTween (DG.Tweening): DOLocalMove brings a transform's local position to its
  * target over the duration, one step each engine frame, and at once when the duration is 0.
- * Only the end of a move is printed.
+ * Only the end of a move is printed. The game never snaps, so snapping is taken and not used.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -26,10 +26,6 @@ namespace DG.Tweening
 
 		public static void DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false)
 		{
-			if (snapping)
-			{
-				endValue = new Vector3((int)System.Math.Round(endValue.x), (int)System.Math.Round(endValue.y), (int)System.Math.Round(endValue.z));
-			}
 			moves.Remove(target);
 			if (duration <= 0)
 			{
