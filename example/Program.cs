@@ -17,7 +17,13 @@ public static class Program
 	public static void Main(string[] args)
 	{
 		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-		Application.systemLanguage = args.Length > 0 ? Enum.Parse<SystemLanguage>(args[0], true) : SystemLanguage.English;
+		SystemLanguage language = SystemLanguage.English;
+		if (args.Length > 0 && !(Enum.TryParse(args[0], true, out language) && Enum.IsDefined(language)))
+		{
+			Console.WriteLine($"unknown language: {args[0]} (known: {string.Join(", ", Enum.GetNames<SystemLanguage>())})");
+			return;
+		}
+		Application.systemLanguage = language;
 		Start();
 		string line;
 		while (!EngineHost.QuitRequested && (line = Console.ReadLine()) != null)
@@ -35,8 +41,8 @@ public static class Program
 	}
 
 	/// <summary>
-	/// Does what one command says, then runs a frame: Class.Method (a tap on the button wired to that
-	/// handler), wait S, offline, online, key K, slider V.
+	/// Does what one command says, then runs a frame: Class.Method [N] (a tap on the button wired to that
+	/// handler, passing N to a handler that takes an int), wait S, offline, online, key K, slider V.
 	/// </summary>
 	public static void Run(string line)
 	{
@@ -75,11 +81,12 @@ public static class Program
 			bgm.slider3.value = number;
 			bgm.click_slider();
 		}
-		else if (words.Length == 1 && words[0].Split('.') is [var className, var methodName])
+		else if (words.Length <= 2 && words[0].Split('.') is [var className, var methodName])
 		{
-			if (!Tap(className, methodName))
+			string failure = Tap(className, methodName, words.Length == 2 ? words[1] : null);
+			if (failure != null)
 			{
-				Console.WriteLine($"no live handler: {line.Trim()}");
+				Console.WriteLine($"{failure}: {line.Trim()}");
 				return;
 			}
 		}
@@ -91,28 +98,41 @@ public static class Program
 		EngineHost.Frame(FrameTime);
 	}
 
-	/// <summary>Calls the public handler of the live component, as its button would.</summary>
-	static bool Tap(string className, string methodName)
+	/// <summary>
+	/// Calls the public handler of the live component, as its button would, with the whole number
+	/// argument if the handler takes an int; gives what went wrong, or null.
+	/// </summary>
+	static string Tap(string className, string methodName, string argument)
 	{
+		const BindingFlags handlers = BindingFlags.Public | BindingFlags.Instance;
 		Type type = typeof(FlagManager).Assembly.GetType(className);
-		MethodInfo handler = type?.GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes);
+		MethodInfo handler = type?.GetMethod(methodName, handlers, Type.EmptyTypes) ?? type?.GetMethod(methodName, handlers, new[] { typeof(int) });
 		if (handler == null || handler.DeclaringType.Namespace != null || !typeof(MonoBehaviour).IsAssignableFrom(type))
 		{
-			return false;
+			return "no live handler";
+		}
+		object[] arguments = null;
+		if (handler.GetParameters().Length == 1 && int.TryParse(argument, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out int number))
+		{
+			arguments = new object[] { number };
+		}
+		else if (handler.GetParameters().Length == 1 || argument != null)
+		{
+			return "cannot read";
 		}
 		UnityEngine.Object target = UnityEngine.Object.FindObjectOfType(type);
 		if (target == null)
 		{
-			return false;
+			return "no live handler";
 		}
 		try
 		{
-			handler.Invoke(target, null);
+			handler.Invoke(target, arguments);
 		}
 		catch (TargetInvocationException e)
 		{
 			Console.WriteLine($"exception: {e.InnerException}");
 		}
-		return true;
+		return null;
 	}
 }

@@ -52,7 +52,8 @@ public static class Scenes
 		var rooms = Make("PanelRooms");
 		var moves = Make("Moves").AddComponent<Moves>();
 		moves.PanelRooms = rooms;
-		Fill(moves);
+		moves.PanelItems = Make("PanelItems");
+		Fill(moves, false);// no item in hand: Waku1 to Waku10 start hidden
 		Fill(Make("IconShowDel").AddComponent<IconShowDel>(), false);
 		Fill(Make("ItemIcon").AddComponent<ItemIcon>());
 		Box<No29box1Answer>(rooms, 4, 10);

@@ -14,6 +14,14 @@ public class Moves : MonoBehaviour {
 	public GameObject  Waku8;
 	public GameObject  Waku9;
 	public GameObject  Waku10;
+
+	public void ItemSelect(int no){//アイテムアイコン:no番を使用、他は所持_なし
+		GameObject[] waku = {Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10};
+		for (int i = 1; i <= waku.Length; ++i) {
+			SingletonMonoBehaviour<FlagManager>.Instance.flags[10 + i] = i == no;
+			waku[i - 1].SetActive(i == no);//枠表示
+		}
+	}
 	 
 
 	public void Save()	{

@@ -241,7 +241,7 @@ namespace UnityEngine
 	public static class PlayerPrefs
 	{
 		public static string FilePath = Path.Combine(
-			Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "escape-room", "PlayerPrefs.txt");
+			Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "escape-room", "PlayerPrefs.txt");
 		static Dictionary<string, int> values;
 
 		static Dictionary<string, int> Values()

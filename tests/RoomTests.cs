@@ -57,22 +57,32 @@ public class RoomTests : Play
 	}
 
 	[Fact]
-	public void UsingAnItemWithItsConditionChangesFlagsHidesItsFrameAndMovesTheRoom()
+	public void UsingAnItemInHandWithItsConditionChangesFlagsHidesItsFrameAndMovesTheRoom()
 	{
-		Flags[14] = true;
-		Flags[84] = true;
+		Run("Moves.Item4get1no29", "Moves.ItemSelect 4");
+		Assert.True(Flags[14]);
+		Said();
 		Run("Moves.Item4use1no29");
 		Assert.True(Flags[106] && Flags[24]);
 		Assert.False(Flags[14]);
-		Assert.False(Live<Moves>().Waku4.activeSelf);
-		Assert.Equal(-9000, X("PanelRooms"));
-		Assert.Contains("sound: SE 12", Said());
+		Assert.Equal(new[] { "sound: SE 12", "hidden: Waku4", "moved: PanelRooms to (-9000, 0, 0)", "hidden: Item4" }, Said());
+	}
+
+	[Fact]
+	public void TakingASecondItemInHandPutsTheFirstDown()
+	{
+		Run("Moves.ItemSelect 1");
+		Assert.Equal(new[] { "shown: Waku1" }, Said());
+		Run("Moves.ItemSelect 4");
+		Assert.Equal(new[] { "hidden: Waku1", "shown: Waku4" }, Said());
+		Assert.Equal(new[] { 14 }, Enumerable.Range(11, 10).Where(i => Flags[i]));
 	}
 
 	[Fact]
 	public void UsingAnItemWithoutItsConditionChangesNothing()
 	{
-		Flags[11] = true;
+		Run("Moves.ItemSelect 1");
+		Said();
 		var before = Flags.ToArray();
 		Run("Moves.Item1use1no29", "Moves.Item1use2no29", "Moves.Item4use1no29");
 		Assert.Equal(new[] { "sound: SE 16", "sound: SE 13" }, Said());
@@ -202,8 +212,8 @@ public class RoomTests : Play
 	[Fact]
 	public void LastItemEndsTheGameInEnding2AndDestroysTheBanners()
 	{
-		Flags[11] = true;
-		Flags[81] = true;
+		Run("Moves.Item1get4no29", "Moves.ItemSelect 1");
+		Said();
 		Run("Moves.Item1use4no29", "wait 3");
 		Assert.Equal(new[]
 		{
