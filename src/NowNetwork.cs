@@ -11,7 +11,7 @@ public class NowNetwork : MonoBehaviour
 	public GameObject den1;
 
 	/// <summary>
-	/// Time at which the next toggle is due; each toggle moves it forward by interval.
+	/// Time at which the next toggle is due; each toggle sets it interval after the time of the toggle.
 	/// </summary>
 	private float nextTime = 0; 
 	//点滅感覚の初期値
@@ -22,7 +22,7 @@ public class NowNetwork : MonoBehaviour
 		//ここから0秒後の時間を取得
 		nextTime = Time.time;
 		//タブゲームオブジェクトを取得
-		den1 = GetComponent<GameObject>();
+		den1 = gameObject;
 	}
 	
 	void Update ()
@@ -34,7 +34,7 @@ public class NowNetwork : MonoBehaviour
 			//点滅する
 			GameObject.Find("on1").GetComponent<UnityEngine.UI.Image>().enabled =  !GameObject.Find("on1").GetComponent<UnityEngine.UI.Image>().enabled;
 			//1秒後の時間を取得
-			nextTime += interval;
+			nextTime = Time.time + interval;
 		}
 	}
 }
