@@ -67,7 +67,7 @@ public class No29box3Answer : MonoBehaviour
 	{
 		buttonNumber[buttonNo]++;
 
-		if (buttonNumber[buttonNo]>9)
+		if (buttonNumber[buttonNo]>NUMBER9)
 		{
 			buttonNumber[buttonNo] = NUMBER0;
 		}
