@@ -29,7 +29,7 @@ public class nowload : MonoBehaviour {
 		{
 		    // After the deadline this runs every frame, but once the object is inactive it changes
 		    // nothing.
-		    loadingImg.gameObject.SetActive(false);
+		    loadingImg.SetActive(false);
 		}
 	}
 }

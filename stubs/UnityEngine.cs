@@ -77,7 +77,6 @@ namespace UnityEngine
 		internal bool persistent;
 		public Transform transform { get; }
 		public bool activeSelf { get; private set; } = true;
-		public GameObject gameObject => this;
 
 		/// <summary>Makes a live object; a RectTransform in components takes the Transform's place.</summary>
 		public GameObject(string name, params Type[] components)
